@@ -8,31 +8,31 @@ namespace Com.Lorvodor.Adapters.Admob {
 	public sealed class BuildConfig : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lorvodor.adapters.admob']/class[@name='BuildConfig']/field[@name='APPLICATION_ID']"
 		[global::Android.Runtime.RegisterAttribute ("APPLICATION_ID")]
-		public const string ApplicationId = (string) "com.lorvodor.adapters.admob";
+		public const string ApplicationId = "com.lorvodor.adapters.admob";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lorvodor.adapters.admob']/class[@name='BuildConfig']/field[@name='BUILD_TYPE']"
 		[global::Android.Runtime.RegisterAttribute ("BUILD_TYPE")]
-		public const string BuildType = (string) "release";
+		public const string BuildType = "release";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lorvodor.adapters.admob']/class[@name='BuildConfig']/field[@name='DEBUG']"
 		[global::Android.Runtime.RegisterAttribute ("DEBUG")]
-		public const bool Debug = (bool) false;
+		public const bool Debug = false;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lorvodor.adapters.admob']/class[@name='BuildConfig']/field[@name='FLAVOR']"
 		[global::Android.Runtime.RegisterAttribute ("FLAVOR")]
-		public const string Flavor = (string) "";
+		public const string Flavor = "";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lorvodor.adapters.admob']/class[@name='BuildConfig']/field[@name='GitHash']"
 		[global::Android.Runtime.RegisterAttribute ("GitHash")]
-		public const string GitHash = (string) "5ddc283ee";
+		public const string GitHash = "5ddc283ee";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lorvodor.adapters.admob']/class[@name='BuildConfig']/field[@name='VERSION_CODE']"
 		[global::Android.Runtime.RegisterAttribute ("VERSION_CODE")]
-		public const int VersionCode = (int) 1;
+		public const int VersionCode = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.lorvodor.adapters.admob']/class[@name='BuildConfig']/field[@name='VERSION_NAME']"
 		[global::Android.Runtime.RegisterAttribute ("VERSION_NAME")]
-		public const string VersionName = (string) "4.3.10";
+		public const string VersionName = "4.3.10";
 
 		internal static new IntPtr class_ref {
 			get {
