@@ -15,7 +15,7 @@ namespace Java.Interop
 		{
 			string? assemblyQualifiedName = TypeManager.LookupTypeMapping (mappings, javaType);
 			if (assemblyQualifiedName is null) {
-							return null;
+				return null;
 			}
 
 			return Type.GetType (assemblyQualifiedName);

@@ -60,7 +60,7 @@ namespace Com.Lorvodor.Adapters.Admob {
 		/// The JNI name must match the Register attribute on the class, because class_ref,
 		/// ThresholdClass and every member lookup resolve through it.
 		/// </summary>
-		static readonly global::Java.Interop.JniPeerMembers _members =  new global::Android.Runtime.XAPeerMembers ("com/lorvodor/adapters/admob/BuildConfig", typeof (BuildConfig));
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/lorvodor/adapters/admob/BuildConfig", typeof (BuildConfig));
 		/// <summary>
 		/// Used when wrapping an existing Java BuildConfig instance; transfer decides whether this
 		/// wrapper takes over the JNI reference or leaves it to the caller.
